@@ -39,7 +39,7 @@ namespace Template2010CS4
     
     public System.Windows.Media.Imaging.BitmapImage GetBitmapImage(string imageName)
     {
-      return new System.Windows.Media.Imaging.BitmapImage(new Uri(imageName));
+      return System.IO.File.Exists(imageName) ? new System.Windows.Media.Imaging.BitmapImage(new Uri(imageName)) : null;
     }
   }
 }
